@@ -30,7 +30,8 @@ public class TankerTests {
 		var bay = new GameObject { tag = tag, rigidbody = new Rigidbody { drag = drag } };
 		Example.Send(t, "OnCollisionEnter", new Collision { gameObject = bay });
 		Assert.Equal(parks ? 1 : drag, bay.rigidbody.drag);
-		Assert.Equal(parks, t.TankerParked && t.TankerScore);
+		Assert.Equal(parks, t.TankerParked);
+		Assert.Equal(parks, t.TankerScore);
 		Assert.Equal(parks ? RigidbodyConstraints.FreezeAll : RigidbodyConstraints.None, t.RigidFreeze.rigidbody.constraints);
 	}
 }
